@@ -118,7 +118,7 @@ namespace valmetra.Standard.DHL.Geschaeftskundenversand
         public string VersenderLaenderkennung { get; set; }
         public string VersenderEmail { get; set; }
         public string VersenderTelefonnummer { get; set; }
-        public List<ServiceUse> ServicesUsed { get; set; }
+        public List<ServiceUse> ServicesUsed { get; set; } = new List<ServiceUse>();
 
         public CreateShipmentOrderRequest ToCreateShipmentOrderRequest(DhlConfiguration configuration, DhlProduct product, DhlParticipation participation)
         {
