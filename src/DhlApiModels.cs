@@ -7,6 +7,7 @@ using System.ServiceModel.Channels;
 using System.Diagnostics;
 using System.ComponentModel;
 using System.Linq;
+using System.Globalization;
 
 namespace valmetra.Standard.DHL.Geschaeftskundenversand
 {
@@ -165,7 +166,7 @@ namespace valmetra.Standard.DHL.Geschaeftskundenversand
             shipment.Receiver.name1 = Kontaktperson;
             var item = new ShipmentItemType()
             {
-                heightInCM = PaketHoehe.ToString(), widthInCM = PaketBreite.ToString(), lengthInCM = PaketLaenge.ToString(),
+                heightInCM = PaketHoehe.ToString(CultureInfo.InvariantCulture), widthInCM = PaketBreite.ToString(CultureInfo.InvariantCulture), lengthInCM = PaketLaenge.ToString(CultureInfo.InvariantCulture),
                 weightInKG = PaketGewicht
             };
             shipment.ShipmentDetails = new ShipmentDetailsTypeType()
@@ -247,7 +248,7 @@ namespace valmetra.Standard.DHL.Geschaeftskundenversand
             shipment.Receiver.name1 = Kontaktperson;
             var item = new ShipmentItemType()
             {
-                heightInCM = PaketHoehe.ToString(), widthInCM = PaketBreite.ToString(), lengthInCM = PaketLaenge.ToString(),
+                heightInCM = PaketHoehe.ToString(CultureInfo.InvariantCulture), widthInCM = PaketBreite.ToString(CultureInfo.InvariantCulture), lengthInCM = PaketLaenge.ToString(CultureInfo.InvariantCulture),
                 weightInKG = PaketGewicht
             };
             shipment.ShipmentDetails = new ShipmentDetailsTypeType()

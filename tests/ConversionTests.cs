@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using valmetra.Standard.DHL.Geschaeftskundenversand;
 using Xunit;
@@ -72,6 +73,19 @@ namespace Geschaeftskundenversand.Tests
             Assert.Equal(new[] { "Sender GmbH", "Sparkasse", "DE02370501980001802057", "COLSDE33" },
                 new[] { details.BankData.accountOwner, details.BankData.bankName, details.BankData.iban, details.BankData.bic });
             Assert.NotNull(details.Service);
+
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var fractional = Order();
+                fractional.PaketHoehe = 10.5;
+                Assert.Equal("10.5", fractional.ToCreateShipmentOrderRequest(Configuration, DhlProduct.DHL_Paket, new DhlParticipation { Participation = "1" })
+                    .ShipmentOrder[0].Shipment.ShipmentDetails.ShipmentItem.heightInCM);
+                Assert.Equal("10.5", fractional.ToValidateShipmentOrderRequest(Configuration, DhlProduct.DHL_Paket, new DhlParticipation { Participation = "1" })
+                    .ShipmentOrder[0].Shipment.ShipmentDetails.ShipmentItem.heightInCM);
+            }
+            finally { CultureInfo.CurrentCulture = culture; }
         }
 
         [Fact]
